@@ -21,10 +21,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         Infoking.Common.Windows.Control.IKLabel ikLabel8;
         Infoking.Common.Windows.Control.IKLabel ikLabel9;
         Infoking.Common.Windows.Control.IKTextBox txtAudi;
-        /// <summary>
-        /// Despite its name, this label sits beside cbLocation and captions the issuing warehouse.
-        /// </summary>
-        Infoking.Common.Windows.Control.IKLabel lbBank;
+        Infoking.Common.Windows.Control.IKLabel lbLocation;
         Infoking.Common.Windows.Control.IKLabel lbShortName;
         Infoking.Common.Windows.Control.IKLabel lbNo;
         Infoking.Common.Windows.Control.IKDateTimePicker timeMake;
@@ -178,7 +175,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel8 = new Infoking.Common.Windows.Control.IKLabel();
             this.ikLabel9 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtAudi = new Infoking.Common.Windows.Control.IKTextBox();
-            this.lbBank = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbLocation = new Infoking.Common.Windows.Control.IKLabel();
             this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.timeMake = new Infoking.Common.Windows.Control.IKDateTimePicker();
@@ -219,7 +216,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.Controls.Add(this.ikLabel8);
             this.ikPanel2.Controls.Add(this.ikLabel9);
             this.ikPanel2.Controls.Add(this.txtAudi);
-            this.ikPanel2.Controls.Add(this.lbBank);
+            this.ikPanel2.Controls.Add(this.lbLocation);
             this.ikPanel2.Controls.Add(this.lbShortName);
             this.ikPanel2.Controls.Add(this.lbNo);
             this.ikPanel2.Controls.Add(this.timeMake);
@@ -654,15 +651,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtAudi.TabIndex = 12;
             this.txtAudi.TabStop = false;
             // 
-            // lbBank
+            // lbLocation
             // 
-            this.lbBank.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbBank.Location = new System.Drawing.Point(488, 12);
-            this.lbBank.Name = "lbBank";
-            this.lbBank.Size = new System.Drawing.Size(88, 16);
-            this.lbBank.TabIndex = 4;
-            this.lbBank.Text = "出货仓库：";
-            this.lbBank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbLocation.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbLocation.Location = new System.Drawing.Point(488, 12);
+            this.lbLocation.Name = "lbLocation";
+            this.lbLocation.Size = new System.Drawing.Size(88, 16);
+            this.lbLocation.TabIndex = 4;
+            this.lbLocation.Text = "出货仓库：";
+            this.lbLocation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbShortName
             // 
