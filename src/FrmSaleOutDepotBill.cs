@@ -22,7 +22,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         Infoking.Common.Windows.Control.IKLabel ikLabel9;
         Infoking.Common.Windows.Control.IKTextBox txtAudi;
         Infoking.Common.Windows.Control.IKLabel lbLocation;
-        Infoking.Common.Windows.Control.IKLabel lbShortName;
+        Infoking.Common.Windows.Control.IKLabel lbMakeDate;
         Infoking.Common.Windows.Control.IKLabel lbNo;
         Infoking.Common.Windows.Control.IKDateTimePicker timeMake;
         Infoking.BizPeri.Windows.Control.IKDateTimeText dttCreateDate;
@@ -176,7 +176,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel9 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtAudi = new Infoking.Common.Windows.Control.IKTextBox();
             this.lbLocation = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbMakeDate = new Infoking.Common.Windows.Control.IKLabel();
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.timeMake = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
@@ -217,7 +217,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.Controls.Add(this.ikLabel9);
             this.ikPanel2.Controls.Add(this.txtAudi);
             this.ikPanel2.Controls.Add(this.lbLocation);
-            this.ikPanel2.Controls.Add(this.lbShortName);
+            this.ikPanel2.Controls.Add(this.lbMakeDate);
             this.ikPanel2.Controls.Add(this.lbNo);
             this.ikPanel2.Controls.Add(this.timeMake);
             this.ikPanel2.Controls.Add(this.tbNo);
@@ -661,15 +661,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.lbLocation.Text = "出货仓库：";
             this.lbLocation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbShortName
+            // lbMakeDate
             // 
-            this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbShortName.Location = new System.Drawing.Point(4, 12);
-            this.lbShortName.Name = "lbShortName";
-            this.lbShortName.Size = new System.Drawing.Size(96, 16);
-            this.lbShortName.TabIndex = 0;
-            this.lbShortName.Text = "制单日期：";
-            this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbMakeDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbMakeDate.Location = new System.Drawing.Point(4, 12);
+            this.lbMakeDate.Name = "lbMakeDate";
+            this.lbMakeDate.Size = new System.Drawing.Size(96, 16);
+            this.lbMakeDate.TabIndex = 0;
+            this.lbMakeDate.Text = "制单日期：";
+            this.lbMakeDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbNo
             // 
